@@ -6,6 +6,475 @@ namespace Axvgctrl40
 	using System.Runtime.CompilerServices;
 
     /// <summary>
+    /// AxHost
+    /// </summary>
+    [
+    AxHost.Clsid("{45170125-ae0a-47b0-868e-366a785ef567}"),
+    DesignTimeVisible(true)
+    ]
+    public class Axvgctrl : AxHost
+    {
+	    private vgctrl40.Ivgctrl ocx = null;
+	    private AxvgctrlEventMulticaster eventMulticaster = null;
+	    private AxHost.ConnectionPointCookie cookie;
+
+	    private IvgctrlEvents_OnMouseWheelEventHandler onMouseWheelEvent;
+	    public event IvgctrlEvents_OnMouseWheelEventHandler OnMouseWheel
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onMouseWheelEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onMouseWheelEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnMouseWheel(Object sender, IvgctrlEvents_OnMouseWheelEvent e)
+	    {
+		    if (onMouseWheelEvent != null)
+		    {
+			    onMouseWheelEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnKeyDownEventHandler onKeyDownEvent;
+	    public event IvgctrlEvents_OnKeyDownEventHandler OnKeyDown
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onKeyDownEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onKeyDownEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnKeyDown(Object sender, IvgctrlEvents_OnKeyDownEvent e)
+	    {
+		    if (onKeyDownEvent != null)
+		    {
+			    onKeyDownEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnSheetChangeEventHandler onSheetChangeEvent;
+	    public event IvgctrlEvents_OnSheetChangeEventHandler OnSheetChange
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onSheetChangeEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onSheetChangeEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnSheetChange(Object sender, IvgctrlEvents_OnSheetChangeEvent e)
+	    {
+		    if (onSheetChangeEvent != null)
+		    {
+			    onSheetChangeEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnZoomChangeEventHandler onZoomChangeEvent;
+	    public event IvgctrlEvents_OnZoomChangeEventHandler OnZoomChange
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onZoomChangeEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onZoomChangeEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnZoomChange(Object sender, IvgctrlEvents_OnZoomChangeEvent e)
+	    {
+		    if (onZoomChangeEvent != null)
+		    {
+			    onZoomChangeEvent(sender, e);
+		    }
+	    }
+	    private EventHandler onDblClickEvent;
+	    public event EventHandler OnDblClick
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onDblClickEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onDblClickEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnDblClick(Object sender, EventArgs e)
+	    {
+		    if (onDblClickEvent != null)
+		    {
+			    onDblClickEvent(sender, e);
+		    }
+	    }
+	    private EventHandler onClickEvent;
+	    public event EventHandler OnClick
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onClickEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onClickEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnClick(Object sender, EventArgs e)
+	    {
+		    if (onClickEvent != null)
+		    {
+			    onClickEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnRButtonDownEventHandler onRButtonDownEvent;
+	    public event IvgctrlEvents_OnRButtonDownEventHandler OnRButtonDown
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onRButtonDownEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onRButtonDownEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnRButtonDown(Object sender, IvgctrlEvents_OnRButtonDownEvent e)
+	    {
+		    if (onRButtonDownEvent != null)
+		    {
+			    onRButtonDownEvent(sender, e);
+		    }
+	    }
+	    private EventHandler onOrgChangedEvent;
+	    public event EventHandler OnOrgChanged
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onOrgChangedEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onOrgChangedEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnOrgChanged(Object sender, EventArgs e)
+	    {
+		    if (onOrgChangedEvent != null)
+		    {
+			    onOrgChangedEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnLButtonUpEventHandler onLButtonUpEvent;
+	    public event IvgctrlEvents_OnLButtonUpEventHandler OnLButtonUp
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onLButtonUpEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onLButtonUpEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnLButtonUp(Object sender, IvgctrlEvents_OnLButtonUpEvent e)
+	    {
+		    if (onLButtonUpEvent != null)
+		    {
+			    onLButtonUpEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnErrorEventHandler onErrorEvent;
+	    public event IvgctrlEvents_OnErrorEventHandler OnError
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onErrorEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onErrorEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnError(Object sender, IvgctrlEvents_OnErrorEvent e)
+	    {
+		    if (onErrorEvent != null)
+		    {
+			    onErrorEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnModifyChangeEventHandler onModifyChangeEvent;
+	    public event IvgctrlEvents_OnModifyChangeEventHandler OnModifyChange
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onModifyChangeEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onModifyChangeEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnModifyChange(Object sender, IvgctrlEvents_OnModifyChangeEvent e)
+	    {
+		    if (onModifyChangeEvent != null)
+		    {
+			    onModifyChangeEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnLButtonDownEventHandler onLButtonDownEvent;
+	    public event IvgctrlEvents_OnLButtonDownEventHandler OnLButtonDown
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onLButtonDownEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onLButtonDownEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnLButtonDown(Object sender, IvgctrlEvents_OnLButtonDownEvent e)
+	    {
+		    if (onLButtonDownEvent != null)
+		    {
+			    onLButtonDownEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnLinkChangedEventHandler onLinkChangedEvent;
+	    public event IvgctrlEvents_OnLinkChangedEventHandler OnLinkChanged
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onLinkChangedEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onLinkChangedEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnLinkChanged(Object sender, IvgctrlEvents_OnLinkChangedEvent e)
+	    {
+		    if (onLinkChangedEvent != null)
+		    {
+			    onLinkChangedEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnDeleteUnitEventHandler onDeleteUnitEvent;
+	    public event IvgctrlEvents_OnDeleteUnitEventHandler OnDeleteUnit
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onDeleteUnitEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onDeleteUnitEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnDeleteUnit(Object sender, IvgctrlEvents_OnDeleteUnitEvent e)
+	    {
+		    if (onDeleteUnitEvent != null)
+		    {
+			    onDeleteUnitEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnAddUnitEventHandler onAddUnitEvent;
+	    public event IvgctrlEvents_OnAddUnitEventHandler OnAddUnit
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onAddUnitEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onAddUnitEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnAddUnit(Object sender, IvgctrlEvents_OnAddUnitEvent e)
+	    {
+		    if (onAddUnitEvent != null)
+		    {
+			    onAddUnitEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnDeleteSheetEventHandler onDeleteSheetEvent;
+	    public event IvgctrlEvents_OnDeleteSheetEventHandler OnDeleteSheet
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onDeleteSheetEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onDeleteSheetEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnDeleteSheet(Object sender, IvgctrlEvents_OnDeleteSheetEvent e)
+	    {
+		    if (onDeleteSheetEvent != null)
+		    {
+			    onDeleteSheetEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnAddSheetEventHandler onAddSheetEvent;
+	    public event IvgctrlEvents_OnAddSheetEventHandler OnAddSheet
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onAddSheetEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onAddSheetEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnAddSheet(Object sender, IvgctrlEvents_OnAddSheetEvent e)
+	    {
+		    if (onAddSheetEvent != null)
+		    {
+			    onAddSheetEvent(sender, e);
+		    }
+	    }
+	    private EventHandler onSelectChangeEvent;
+	    public event EventHandler OnSelectChange
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onSelectChangeEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onSelectChangeEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnSelectChange(Object sender, EventArgs e)
+	    {
+		    if (onSelectChangeEvent != null)
+		    {
+			    onSelectChangeEvent(sender, e);
+		    }
+	    }
+	    private IvgctrlEvents_OnMouseMoveEventHandler onMouseMoveEvent;
+	    public event IvgctrlEvents_OnMouseMoveEventHandler OnMouseMove
+	    {
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    add
+		    {
+			    onMouseMoveEvent += value;
+		    }
+		    [MethodImpl(MethodImplOptions.Synchronized)]
+		    remove
+		    {
+			    onMouseMoveEvent -= value;
+		    }
+	    }
+	    internal void RaiseOnOnMouseMove(Object sender, IvgctrlEvents_OnMouseMoveEvent e)
+	    {
+		    if (onMouseMoveEvent != null)
+		    {
+			    onMouseMoveEvent(sender, e);
+		    }
+	    }
+        /// <summary>
+        /// Create an instance of the Axhost helper class
+        /// </summary>
+        public Axvgctrl()
+            : base("45170125-ae0a-47b0-868e-366a785ef567")
+        {
+        }
+
+	    /// <summary>
+	    /// Handles creation of the events for the com connectionpoints
+	    /// </summary>
+	    protected override void CreateSink() 
+	    {
+
+		    try 
+		    {  
+			    eventMulticaster = new AxvgctrlEventMulticaster(this);
+			    cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(vgctrl40.IvgctrlEvents));
+
+
+		    } 
+		    catch(System.Exception)
+		    {
+		    } 
+	    }
+
+	    /// <summary>
+	    /// Handles destruction of the events for the com connectionpoints
+	    /// </summary>
+	    protected override void DetachSink() 
+	    {
+		    try 
+		    {
+				    cookie.Disconnect();
+		    } 
+		    catch (System.Exception)
+		    {
+		    }
+	    }
+
+	    /// <summary>
+	    /// Hooks  the event objects with  the activex control
+	    /// </summary>
+	    protected override void AttachInterfaces() 
+	    {
+		    try  
+		    {
+			    ocx = (vgctrl40.Ivgctrl ) this.GetOcx();
+		    }
+		    catch (System.Exception) 
+		    {
+		    }
+	    }
+
+    }
+
+
+    /// <summary>
     /// Eventmulticaster for the vgctrl.
     /// </summary>
     public class AxvgctrlEventMulticaster :  vgctrl40.IvgctrlEvents 
